@@ -1,7 +1,6 @@
 namespace level.welraria.entity
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     public class MemberLevel
     {

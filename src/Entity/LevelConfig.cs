@@ -1,7 +1,5 @@
 namespace level.welraria.entity
 {
-    using System.Runtime.CompilerServices;
-
     public class LevelConfig
     {
         private int _ID;
